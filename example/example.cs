@@ -1,0 +1,7 @@
+#:project ../src
+using PasswordCheckDll;
+
+foreach (string password in args)
+{
+    Console.WriteLine($"'{password}': {PasswordCheckClass.PasswordCheck(password)}");
+}
