@@ -17,7 +17,7 @@ namespace PasswordCheckDll
             int digitCount = 0;
             // Integer division rounds down, so a 7-character password allows at most 3 digits and
             // an 8-character one at most 4.
-            int digitLength = password.Length / 2;
+            int maxDigitCount = password.Length / 2;
 
             for (int i = 0; i < password.Length; i++)
             {
@@ -40,20 +40,20 @@ namespace PasswordCheckDll
                     digitCount += 1;
                 }
             }
-            bool isChar = false;
+            bool hasSpecialCharacter = false;
             // Only these six symbols count as special characters.
             if (password.Contains('!') || password.Contains('@') || password.Contains('#') || password.Contains('$') || password.Contains('%') || password.Contains('^'))
             {
-                isChar = true;
+                hasSpecialCharacter = true;
             }
 
-            bool numbersFiftyFiftyStatus = false;
-            if (digitCount <= digitLength)
+            bool digitCountWithinLimit = false;
+            if (digitCount <= maxDigitCount)
             {
-                numbersFiftyFiftyStatus = true;
+                digitCountWithinLimit = true;
             }
 
-            if (hasLowercase && hasUppercase != false && numbersFiftyFiftyStatus != false && isChar == true)
+            if (hasLowercase && hasUppercase != false && digitCountWithinLimit != false && hasSpecialCharacter == true)
             {
                 return true;
             }
