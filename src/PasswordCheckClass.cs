@@ -53,7 +53,7 @@ namespace PasswordCheckDll
                 digitCountWithinLimit = true;
             }
 
-            if (hasLowercase && hasUppercase != false && digitCountWithinLimit != false && hasSpecialCharacter == true)
+            if (hasLowercase && hasUppercase && digitCountWithinLimit && hasSpecialCharacter)
             {
                 return true;
             }
