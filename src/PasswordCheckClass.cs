@@ -21,8 +21,8 @@ namespace PasswordCheckDll
 
             for (int i = 0; i < password.Length; i++)
             {
-                // Case checks stop once both cases are found, but every character is still counted
-                // as a digit.
+                // Case checks stop once both cases are found, but every character is still checked
+                // for being a digit.
                 if (!hasLowercase || !hasUppercase)
                 {
                     if (char.IsUpper(password[i]))
